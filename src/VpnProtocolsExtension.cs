@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Resources;
 using System;
 
 namespace belneVo.SharedKernel
